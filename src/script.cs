@@ -24,16 +24,16 @@ public class script : MonoBehaviour {
 		// Cleared every frame, so the box shows only text set later in the same frame.
 		dtxt = string.Empty;
 		ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-		// The button flag is updated only after this check, so the press frame records nothing and
-		// the release frame still adds a point. A point is added every frame, even when the cursor
+		if (Input.GetMouseButtonDown(0)) mouseIsDown = true;
+		if (Input.GetMouseButtonUp(0)) mouseIsDown = false;
+		// The button flag is updated before this check, so the press frame records a point and
+		// the release frame adds none. A point is added every frame, even when the cursor
 		// hasn't moved.
 		if (Physics.Raycast(ray, out hit, 1000) && mouseIsDown) {
 			thePath.Add(hit.point);
 			lineRender.SetVertexCount(thePath.Count);
 			lineRender.SetPosition(thePath.Count - 1, (hit.point + new Vector3(0, 1, 0)));
 		}
-		if (Input.GetMouseButtonDown(0)) mouseIsDown = true;
-		if (Input.GetMouseButtonUp(0)) mouseIsDown = false;
 		// Adds 0.2 degrees per frame, so spin speed follows frame rate. Requires a parent
 		// transform.
 		float newY = this.transform.parent.gameObject.transform.eulerAngles.y + 0.2f;
