@@ -36,8 +36,9 @@ public class script : MonoBehaviour {
 		}
 		// Adds 0.2 degrees per frame, so spin speed follows frame rate. Requires a parent
 		// transform.
-		float newY = this.transform.parent.gameObject.transform.eulerAngles.y + 0.2f;
-		Vector3 angles = this.transform.parent.gameObject.transform.eulerAngles; angles.y = newY; this.transform.parent.gameObject.transform.eulerAngles = angles;
+		Vector3 angles = transform.parent.eulerAngles;
+		angles.y += 0.2f;
+		transform.parent.eulerAngles = angles;
 	}
 
 	public virtual void OnGUI () {

@@ -34,8 +34,6 @@ namespace UnityEngine {
 	public class Transform {
 		public Transform parent;
 		public Vector3 eulerAngles;
-		public Transform gameObject { get { return this; } }
-		public Transform transform { get { return this; } }
 	}
 	public class MonoBehaviour {
 		public Transform transform = new Transform();
